@@ -14,10 +14,11 @@ namespace Bratatia.Migrations
                 c => new
                     {
                         MainCategoryID = c.Int(nullable: false),
-                        MainCategoryName = c.String(nullable: false),
+                        CategoryName = c.String(nullable: false),
                         IsActive = c.Boolean(nullable: false),
                         IPAddress = c.String(),
                         EntryBy = c.String(),
+                        Picture = c.String(),
                     })
                 .PrimaryKey(t => t.MainCategoryID);
             
@@ -28,7 +29,7 @@ namespace Bratatia.Migrations
                 c => new
                     {
                         SubCategoryID = c.Int(nullable: false),
-                        SubCategoryName = c.String(nullable: false),
+                        CategoryName = c.String(nullable: false),
                         IPAddress = c.String(),
                         EntryBy = c.String(),
                         MainCategoryID = c.Int(nullable: false),

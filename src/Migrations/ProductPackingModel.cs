@@ -14,7 +14,7 @@ namespace Bratatia.Migrations
                 c => new
                     {
                         SizeID = c.Int(nullable: false, identity: true),
-                        Size = c.String(nullable: false),
+                        SizeName = c.String(nullable: false),
                         MRP = c.Double(nullable: false),
                         GSTID = c.Int(nullable: false),
                     })

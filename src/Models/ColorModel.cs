@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Bratatia.Models
+{
+    public class ColorModel
+    {
+        [Key]
+        public int ColorID { get; set; }
+        public string ColorName { get; set; }
+    }
+}
