@@ -1,11 +1,15 @@
 // Replacement glue, not part of the shop: SQL Server is replaced here by MariaDB, reached through
 // MySql.Data.Entity 6.9.5. This EF configuration (named in Web.config) makes that provider meet
 // MariaDB 10.11: it patches MySql.Data's collation loading, which cannot read MariaDB's collations
-// with no id, and mends the provider's migration SQL where it does not fit MariaDB.
+// with no id, mends the provider's migration SQL where it does not fit MariaDB, and mends the
+// LIKE that the provider writes for Contains.
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.Entity.Infrastructure.Interception;
 using System.Data.Entity.Migrations.Model;
 using System.Data.Entity.Migrations.Sql;
+using System.Text.RegularExpressions;
 using HarmonyLib;
 using MySql.Data.Entity;
 using MySql.Data.MySqlClient;
@@ -21,6 +25,7 @@ namespace Bratatia.Stubs
         {
             PatchCollations();
             SetMigrationSqlGenerator(MySqlProviderInvariantName.ProviderName, () => new MariaDbMigrationSqlGenerator());
+            AddInterceptor(new ContainsInterceptor());
         }
 
         public static void PatchCollations()
@@ -58,6 +63,18 @@ namespace Bratatia.Stubs
             }
             ___charSets = charSets;
             return false;
+        }
+    }
+
+    // For x.Contains(value) the provider writes LIKE '%p__linq__0%', the parameter's name as
+    // text; this puts the parameter itself there.
+    public class ContainsInterceptor : DbCommandInterceptor
+    {
+        private static readonly Regex like = new Regex(@"LIKE '(%?)(p__linq__\d+)(%?)'");
+
+        public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
+        {
+            command.CommandText = like.Replace(command.CommandText, "LIKE CONCAT('$1', @$2, '$3')");
         }
     }
 

@@ -28,6 +28,8 @@ namespace Bratatia
         public static DataTable GetQueryTable(string query)
         {
             DataTable t = new DataTable();
+            // The provider's schema marks columns unique or keyed where they are not: no constraints.
+            new DataSet { EnforceConstraints = false }.Tables.Add(t);
             using (dbContext db = new dbContext())
             {
                 DbConnection con = db.Database.Connection;
