@@ -1,7 +1,9 @@
 using System;
+using System.Configuration;
 using System.Data.Entity;
 using System.Data.Entity.Migrations;
 using System.IO;
+using System.Reflection;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
@@ -65,12 +67,18 @@ namespace Bratatia.Tests
             return controller;
         }
 
+        // Outside a web host, Mono's System.Web takes over the configuration once a request is
+        // current and then fails to read it; the test's own configuration is put back.
+        private static readonly FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+        private static readonly object clientConfigSystem = configSystem.GetValue(null);
+
         public static HttpContext NewRequest()
         {
             HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer(Guid.NewGuid().ToString("N"),
                 new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseUri, SessionStateMode.InProc, false));
             HttpContext.Current = context;
+            configSystem.SetValue(null, clientConfigSystem);
             return context;
         }
     }
