@@ -7,8 +7,8 @@ root=$(pwd)
 export MONO_IOMAP=all
 
 packages="mono-devel libmono-system-web-mvc3.0-cil mono-fastcgi-server4 nginx-light libgdiplus mariadb-server"
-missing=$(dpkg-query -W -f='${Package} ${Status}\n' $packages 2>/dev/null | grep -c 'install ok installed' || true)
-if [ "$missing" != "$(echo $packages | wc -w)" ]; then
+installed=$(dpkg-query -W -f='${Package} ${Status}\n' $packages 2>/dev/null | grep -c 'install ok installed' || true)
+if [ "$installed" != "$(echo $packages | wc -w)" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages >/dev/null
 fi
