@@ -7,7 +7,7 @@ namespace Bratatia.Controllers
     {
         public ActionResult Initiate()
         {
-            return View();
+            return View("Initiate");
         }
     }
 }

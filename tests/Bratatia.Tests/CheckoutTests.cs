@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Web.Mvc;
 using Bratatia.Controllers;
 using Bratatia.Models;
@@ -37,6 +39,10 @@ namespace Bratatia.Tests
 
             Assert.Equal("Paytm", result.RouteValues["controller"]);
             Assert.Equal("initiate", result.RouteValues["action"]);
+            // The payment page's view is found by its exact name, or by the redirect's action.
+            string view = ((ViewResult)TestSite.Join(new PaytmController()).Initiate()).ViewName;
+            view = string.IsNullOrEmpty(view) ? (string)result.RouteValues["action"] : view;
+            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/Views/Paytm", view + ".cshtml")));
             Assert.Equal(599.0, home.Session["Amount"]);
             using (dbContext db = new dbContext())
             {
