@@ -105,6 +105,7 @@ namespace Bratatia.Stubs
         protected override MigrationStatement Generate(DropForeignKeyOperation op)
         {
             op.DependentTable = TrimSchema(op.DependentTable);
+            op.PrincipalTable = TrimSchema(op.PrincipalTable);
             return base.Generate(op);
         }
 

@@ -7,7 +7,7 @@ namespace Bratatia.Tests
     public class MigrationTests
     {
         [Fact]
-        public void EveryDownAfterInitialRunsAndTheChainComesBack()
+        public void EveryDownRunsAndTheChainComesBack()
         {
             TestSite.EmptyDatabase();
             var migrator = TestSite.Migrator();
@@ -22,6 +22,14 @@ namespace Bratatia.Tests
             {
                 Assert.Empty(db.ProductPackingModels.ToList());
             }
+
+            migrator.Update("0");
+            Assert.Empty(migrator.GetDatabaseMigrations());
+            using (dbContext db = new dbContext())
+            {
+                db.Database.Delete();
+            }
+            TestSite.Migrator().Update();
         }
     }
 }
