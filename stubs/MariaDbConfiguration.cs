@@ -78,8 +78,8 @@ namespace Bratatia.Stubs
         }
     }
 
-    // The provider's generator leaves the dbo. prefix in some statements, writes SQL Server's
-    // nvarchar(max) as a bare nvarchar, and drops indexes that MySQL never made.
+    // The provider's generator leaves the dbo. prefix in some statements and writes SQL Server's
+    // nvarchar(max) as a bare nvarchar.
     public class MariaDbMigrationSqlGenerator : MySqlMigrationSqlGenerator
     {
         private static string TrimSchema(string table)
@@ -107,11 +107,6 @@ namespace Bratatia.Stubs
             op.DependentTable = TrimSchema(op.DependentTable);
             op.PrincipalTable = TrimSchema(op.PrincipalTable);
             return base.Generate(op);
-        }
-
-        protected override MigrationStatement Generate(DropIndexOperation op)
-        {
-            return new MigrationStatement { Sql = "drop index if exists `" + op.Name + "` on `" + TrimSchema(op.Table) + "`" };
         }
     }
 }

@@ -438,7 +438,7 @@ namespace Bratatia.Migrations
                         CGSTAmt = c.Double(nullable: false),
                         SGSTPer = c.Double(nullable: false),
                         SGSTAmt = c.Double(nullable: false),
-                        TotalAmt = c.Int(nullable: false),
+                        TotalAmt = c.Double(nullable: false),
                     })
                 .PrimaryKey(t => t.SalesTransID);
             
@@ -783,7 +783,8 @@ namespace Bratatia.Migrations
                         BankStatus = c.String(nullable: false, maxLength: 50, storeType: "nvarchar"),
                         PaytmTransactionId = c.String(nullable: false, maxLength: 50, storeType: "nvarchar")
                     })
-                .PrimaryKey(t => t.ApplicationId);
+                .PrimaryKey(t => t.ApplicationId)
+                .Index(t => t.PaymentOrderId);
             
             // The category and update columns are nullable, so a stock row can exist with no move
             // between categories and before any update.
@@ -1106,7 +1107,7 @@ namespace Bratatia.Migrations
                 c => new
                     {
                         id = c.Int(nullable: false, identity: true),
-                        mobile = c.Int(nullable: false),
+                        mobile = c.String(nullable: false, unicode: false, storeType: "text"),
                         name = c.String(unicode: false, storeType: "text"),
                         email = c.String(unicode: false, storeType: "text"),
                         organization = c.String(unicode: false, storeType: "text"),
@@ -1587,9 +1588,9 @@ namespace Bratatia.Migrations
             // Drops in the reverse order of creation; both tables and their rows are lost on rollback.
             DropTable("dbo.BlogModels");
             DropTable("dbo.BannerModels");
-            DropIndex("dbo.Payments", new[] { "PaymentOrderId" });
             // The constraint must go before Payments or Orders is dropped.
             DropForeignKey("dbo.Payments", "PaymentOrderId", "dbo.Orders");
+            DropIndex("dbo.Payments", new[] { "PaymentOrderId" });
             DropTable("dbo.StockMaster");
             DropTable("dbo.Payments");
             DropTable("dbo.Orders");

@@ -22,6 +22,14 @@ namespace Bratatia.Tests
             {
                 Assert.Empty(db.ProductPackingModels.ToList());
             }
+            // initial's tables keep a ten-digit mobile and a total with a fraction.
+            TestSite.Insert("request_info", "mobile", "9876543210");
+            TestSite.Insert("SalesTransModels", "SalesTransID, TotalAmt", 1, 12.5);
+            using (dbContext db = new dbContext())
+            {
+                Assert.Equal("9876543210", db.Database.SqlQuery<string>("Select mobile From request_info").Single());
+                Assert.Equal(12.5, db.Database.SqlQuery<double>("Select TotalAmt From SalesTransModels").Single());
+            }
 
             migrator.Update("0");
             Assert.Empty(migrator.GetDatabaseMigrations());
