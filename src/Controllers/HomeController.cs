@@ -113,7 +113,7 @@ namespace Bratatia.Controllers
 
         public ActionResult ShoppingChart()
         {
-            DataTable ShopTrans1 = Session["ShopTrans"] as DataTable;
+            DataTable ShopTrans1 = GetShopTrans();
             double dAmount = 0;
             double dGST = 0;
             double dDlC = 0;
@@ -201,13 +201,13 @@ namespace Bratatia.Controllers
             }
             
 
-            if(Session["cLoginStatus"] == null)
+            if(Cus == null)
             {
                 Session["UnsignError"] = "Please login or sign in";
                 return RedirectToAction("DeliveryDetails", "Home");
             }
 
-            DataTable ShopTrans1 = Session["ShopTrans"] as DataTable;
+            DataTable ShopTrans1 = GetShopTrans();
             double dAmount = DataLib.DataTableColumnSumDouble(ShopTrans1, "Amount");
             double dGST = DataLib.DataTableColumnSumDouble(ShopTrans1, "GSTAmount");
             double dTotal = dAmount + dGST;
@@ -215,11 +215,11 @@ namespace Bratatia.Controllers
             double dGrossAmount = 0;
             if (dTotal < 1000)
             {
-                dGrossAmount = dAmount + dGST + 99;
+                dGrossAmount = dAmount + dGST + dDlC + 99;
             }
             else
             {
-                dGrossAmount = dAmount + dGST + 0;
+                dGrossAmount = dAmount + dGST + dDlC + 0;
             }
 
 
@@ -360,9 +360,19 @@ namespace Bratatia.Controllers
             return View();
         }
         #region QuickSHopping
+        //the session's cart; a session that did not begin at Index starts it there
+        private DataTable GetShopTrans()
+        {
+            if (Session["ShopTrans"] == null)
+            {
+                Index();
+            }
+            return Session["ShopTrans"] as DataTable;
+        }
+
         public JsonResult AddShopTransData(int iID, double iQty)
         {
-            DataTable ShopTrans = Session["ShopTrans"] as DataTable;
+            DataTable ShopTrans = GetShopTrans();
 
             var Prod = db.ProductModels.Where(x => x.ProductID == iID).SingleOrDefault();
             int iUnitID = Prod.UnitID;
@@ -403,7 +413,7 @@ namespace Bratatia.Controllers
 
         public ActionResult RemovSTransData(int id)
         {
-            DataTable ShopTrans = Session["ShopTrans"] as DataTable;
+            DataTable ShopTrans = GetShopTrans();
             for (int i = ShopTrans.Rows.Count - 1; i >= 0; i--)
             {
                 DataRow dr = ShopTrans.Rows[i];
@@ -430,7 +440,8 @@ namespace Bratatia.Controllers
                     {
                         double dRate = Convert.ToDouble(dr["Rate"].ToString());
                         double dGSTSlab = Convert.ToDouble(dr["GSTSlab"].ToString());
-                        double dDlC = Convert.ToDouble(dr["DeliveryCharge"].ToString());
+                        int iItemID = Convert.ToInt32(dr["ItemID"].ToString());
+                        double dDlC = db.ProductModels.Where(x => x.ProductID == iItemID).SingleOrDefault().DeliveryCharge;
 
                         dDlC = dDlC*iQty;
                         double dAmount = iQty * dRate;
@@ -446,7 +457,7 @@ namespace Bratatia.Controllers
             }
             catch
             {
-                return Json("OK", JsonRequestBehavior.AllowGet);
+                return Json("Error", JsonRequestBehavior.AllowGet);
             }
             
 

@@ -13,7 +13,7 @@ namespace Bratatia.Tests
         {
             TestSite.EmptyDatabase();
             TestSite.Insert("GSTSlabModels", "GSTSlabID, PercentValue", 1, 0);
-            TestSite.Insert("ProductModels", "ProductID, ProductName, GSTSlabID, Rate", 1, "Tea", 1, 500);
+            TestSite.Insert("ProductModels", "ProductID, ProductName, GSTSlabID, Rate, DeliveryCharge", 1, "Tea", 1, 500, 20);
             TestSite.Insert("CustomerModels", "CustomerID, Mobile", 7, "9876543210");
         }
 
@@ -43,7 +43,7 @@ namespace Bratatia.Tests
             string view = ((ViewResult)TestSite.Join(new PaytmController()).Initiate()).ViewName;
             view = string.IsNullOrEmpty(view) ? (string)result.RouteValues["action"] : view;
             Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/Views/Paytm", view + ".cshtml")));
-            Assert.Equal(599.0, home.Session["Amount"]);
+            Assert.Equal(619.0, home.Session["Amount"]);
             using (dbContext db = new dbContext())
             {
                 CustomerModel saved = db.CustomerModels.Find(7);
@@ -53,7 +53,7 @@ namespace Bratatia.Tests
 
             home = SignedIn(2);
             home.DeliveryDetails(new CustomerModel { CustomerID = 7 });
-            Assert.Equal(1000.0, home.Session["Amount"]);
+            Assert.Equal(1020.0, home.Session["Amount"]);
         }
 
         [Fact]
@@ -69,6 +69,14 @@ namespace Bratatia.Tests
             {
                 Assert.Null(db.CustomerModels.Find(7).CustomerName);
             }
+
+            // Signed in, but the form names another customer: no payment, the session keeps its customer.
+            home.Session["cLoginStatus"] = "Yes";
+            home.Session["CustomerID"] = 7;
+            result = (RedirectToRouteResult)home.DeliveryDetails(new CustomerModel { CustomerID = 8 });
+            Assert.Equal("DeliveryDetails", result.RouteValues["action"]);
+            Assert.Equal(7, home.Session["CustomerID"]);
+            Assert.Null(home.Session["Amount"]);
         }
 
         [Fact]

@@ -69,6 +69,7 @@ namespace Bratatia.Tests
             Assert.Equal("1,45,924.08", lines[1].GrossAmount);
 
             home.RefSTransData(1, 3);
+            home.RefSTransData(1, 3);
             home.RemovSTransData(2);
             lines = (List<ShopTransaction>)((ViewResult)home.ShoppingChart()).Model;
             Assert.Equal("300.00", lines.Single().Amount);
@@ -78,6 +79,13 @@ namespace Bratatia.Tests
 
             home.RemovSTransData(1);
             Assert.Empty((List<ShopTransaction>)((ViewResult)home.ShoppingChart()).Model);
+        }
+
+        [Fact]
+        public void CartStartsInASessionThatDidNotBeginAtHome()
+        {
+            Assert.Empty((List<ShopTransaction>)((ViewResult)TestSite.Join(new HomeController()).ShoppingChart()).Model);
+            Assert.Equal("1", TestSite.Join(new HomeController()).AddShopTransData(1, 1).Data);
         }
     }
 }
