@@ -257,7 +257,7 @@ namespace Bratatia.Controllers
                     ReferalCode = form["RegistrationNo"].ToString(),
                     RegistrationDate = TextLib.SetDateDDMMYYYY(form["Date"].ToString()),
                     Mobile = form["Mobile"].ToString(),
-                    Password = form["Password"].ToString(),
+                    Password = TextLib.HashPassword(form["Password"].ToString()),
                     Email = form["Email"].ToString(),
                     CustomerName = form["CustomerName"].ToString(),
                     Address = form["Address"].ToString(),

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
 using System.Web;
 
 namespace Bratatia
@@ -82,6 +84,16 @@ namespace Bratatia
             string picture = name + Path.GetExtension(file.FileName);
             file.SaveAs(ImagePath(picture));
             return picture;
+        }
+
+        // A salted PBKDF2 hash of the password for storing: Base64 of the 16-byte salt and the
+        // 32-byte hash (10000 iterations).
+        public static string HashPassword(string password)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(password, 16, 10000))
+            {
+                return Convert.ToBase64String(pbkdf2.Salt.Concat(pbkdf2.GetBytes(32)).ToArray());
+            }
         }
 
         public static int GetMaxDataTableColoumn(DataTable t, string column)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Web.Mvc;
 using Bratatia.Controllers;
 using Bratatia.Models;
@@ -54,6 +55,9 @@ namespace Bratatia.Tests
                 Assert.Equal("GNPI-5", saved.ReferalCode);
                 Assert.Equal(DateTime.Today, saved.RegistrationDate);
                 Assert.Equal("No", saved.Picture);
+                // The password is kept as a salted hash: 16 bytes of salt, then the PBKDF2 hash.
+                byte[] stored = Convert.FromBase64String(saved.Password);
+                Assert.Equal(stored.Skip(16), new Rfc2898DeriveBytes("pw", stored.Take(16).ToArray(), 10000).GetBytes(32));
             }
         }
 
