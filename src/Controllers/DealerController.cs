@@ -29,6 +29,7 @@ namespace Bratatia.Controllers
 
         // POST: Dealer/Create
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Create(DealerModel a)
         {
             if (ModelState.IsValid)
@@ -62,6 +63,7 @@ namespace Bratatia.Controllers
 
         // POST: Dealer/Edit/5
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Edit(DealerModel dealerModel)
         {
             if (ModelState.IsValid)
@@ -117,6 +119,7 @@ namespace Bratatia.Controllers
 
         // POST: Dealer/Delete/5
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(int id,FormCollection collection)
         {
 

@@ -60,6 +60,7 @@ namespace Bratatia.Controllers
 
         // POST: MainCategory/Edit/5
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Edit(MainCategoryModel obj)
         {
             if (ModelState.IsValid)
@@ -67,9 +68,14 @@ namespace Bratatia.Controllers
                 dbContext db1 = new dbContext();
 
                 MainCategoryModel a = db1.MainCategoryModels.Where(x => x.MainCategoryID == obj.MainCategoryID).SingleOrDefault();
+                db1.Dispose();
+                if (a == null)
+                {
+                    return HttpNotFound();
+                }
                 if (a.CategoryName != obj.CategoryName)
                 {
-                    bool IsDuplicate = db1.MainCategoryModels.Any(x => x.CategoryName == obj.CategoryName);
+                    bool IsDuplicate = db.MainCategoryModels.Any(x => x.CategoryName == obj.CategoryName);
                     if (IsDuplicate)
                     {
                         ModelState.AddModelError("CategoryName", "Duplicate Record Found");
@@ -117,6 +123,7 @@ namespace Bratatia.Controllers
 
         // POST: MainCategory/Delete/5
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(int id, string confirm)
         {
             confirm = "Yes";

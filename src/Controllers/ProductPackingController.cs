@@ -32,6 +32,7 @@ namespace Bratatia.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Index(FormCollection form)
         {
             DataTable PTrans = Session["PTrans"] as DataTable;

@@ -35,6 +35,18 @@ namespace Bratatia.Tests
             Assert.Null(context.Result);
         }
 
+        [Fact]
+        public void AdminPostsNeedThePagesAntiForgeryToken()
+        {
+            foreach (var controller in new[] { typeof(DealerController), typeof(MainCategoryController), typeof(ProductPackingController) })
+            {
+                foreach (var post in controller.GetMethods().Where(m => m.IsDefined(typeof(HttpPostAttribute), false)))
+                {
+                    Assert.True(post.IsDefined(typeof(ValidateAntiForgeryTokenAttribute), false), controller.Name + "." + post.Name);
+                }
+            }
+        }
+
         private static DealerModel Dealer(int id, string name)
         {
             return new DealerModel { DealerID = id, DealerName = name, DealerType = "Retail", CityId = "Agra", StateId = "UP", Country = "India", Mobile = "9111111111" };
