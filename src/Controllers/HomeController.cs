@@ -389,7 +389,7 @@ namespace Bratatia.Controllers
             double dRate = Prod.Rate;
             double dAmount = dQty * dRate;
 
-            double dGstAmount = (dAmount * Convert.ToDouble(dGSTSlab)) / 100;
+            double dGstAmount = (dAmount * dGSTSlab) / 100;
             ShopTrans.Rows.Add(TextLib.GetMaxDataTableColoumn(ShopTrans, "SerNo") + 1,
                                iID,
                                ItemName,

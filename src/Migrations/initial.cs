@@ -1,11 +1,9 @@
 namespace Bratatia.Migrations
 {
     using System;
-    using System.CodeDom.Compiler;
     using System.Data.Entity.Migrations;
-    using System.Data.Entity.Migrations.Infrastructure;
     
-    public sealed partial class initial : DbMigration, IMigrationMetadata
+    public partial class initial : DbMigration
     {
         public override void Up()
         {
